@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class Clock : MonoBehaviour {
+
+	// Seconds played.
+	public static float TimeSpent;
+}

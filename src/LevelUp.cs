@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class LevelUp : MonoBehaviour {
+
+	public static int LevelCount;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class StarAnim : MonoBehaviour {
+
+	public static int StarCount;
+}

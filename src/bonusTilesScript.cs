@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class bonusTilesScript : MonoBehaviour {
+
+	public bool Click;
+	public Sprite bonusFruit;
+}
