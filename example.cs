@@ -1,5 +1,5 @@
 #:project src/Assembly-CSharp.csproj
-// Does the engine's part: builds the scene, sends Start, then runs a frame a clicked FRUIT and one with no click.
+// Does the engine's part: builds the scene, sends Start, then runs a frame per clicked FRUIT and one with no click.
 using UnityEngine;
 
 Score.totalScore = int.Parse (args [0]);
